@@ -1,15 +1,12 @@
 namespace mdmodmdoc_
 {
     using Ramco.VW.RT.Web.Core;
-    using Ramco.VW.RT.Web.Event;
-    using Ramco.VW.RT.Web.Core.HtmlFramework;
     using Ramco.VW.RT.State;
     using Ramco.VW.RT.Web.Controls;
     using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.EnterpriseServices;
-    using Ramco.VWDataStructure;
     using System.Runtime.Serialization.Formatters.Soap;
     using System.Web;
     using System.Web.SessionState;

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Web;
 using System.Collections;
 using System.Collections.Generic;
-using VsWebSite;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Plf.Ramco.WebCallout.Interface;
