@@ -1461,7 +1461,8 @@ namespace mdmodmdoc_
 
         /// <summary>
         /// The PreProcess hooks return true and change nothing in the context items. Each number
-        /// records under its own code: ILBO0011, ILBO0012 or ILBO0013.
+        /// records under its own code: ILBO0011, ILBO0012 or ILBO0013, except the
+        /// _After_ExecuteService hooks of PreProcess2 and PreProcess3, which record under ILBO0011.
         /// </summary>
         public bool PreProcess1_Start(ref Dictionary<string, object> htContextItems)
         {
@@ -1542,7 +1543,8 @@ namespace mdmodmdoc_
         }
 
         /// <summary>
-        /// The PreProcess2 hooks record under ILBO0012 with the text "PreProcess2()".
+        /// The PreProcess2 hooks record under ILBO0012 with the text "PreProcess2()", except
+        /// PreProcess2_After_ExecuteService, which records under ILBO0011 with "PreProcess1()".
         /// </summary>
         public bool PreProcess2_Start(ref Dictionary<string, object> htContextItems)
         {
@@ -1649,7 +1651,8 @@ namespace mdmodmdoc_
         }
 
         /// <summary>
-        /// The PreProcess3 hooks record under ILBO0013 with the text "PreProcess3()".
+        /// The PreProcess3 hooks record under ILBO0013 with the text "PreProcess3()", except
+        /// PreProcess3_After_ExecuteService, which records under ILBO0011 with "PreProcess1()".
         /// </summary>
         public bool PreProcess3_Start(ref Dictionary<string, object> htContextItems)
         {

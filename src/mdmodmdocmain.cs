@@ -11,7 +11,8 @@ namespace mdmodmdoc_
 	/// <summary>
 	/// Screen extension that implements IILBO, IContext and the callout interface. Every hook
 	/// returns a fixed neutral value: null, an empty string, 1 or true. Any failure is recorded
-	/// through FillMessageObject before it leaves the method.
+	/// through FillMessageObject before it leaves the method, except in the Constructor_* hooks,
+	/// which only rethrow.
 	/// </summary>
 	public class mdmodmdocmain : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
 	{ 
