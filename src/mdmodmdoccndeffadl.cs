@@ -22,10 +22,9 @@ namespace mdmodmdoc_
         public IControl GetControl(string sControlID)
         {
             // null means this callout supplies no control for sControlID.
-            IControl oControl =null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -44,11 +43,10 @@ namespace mdmodmdoc_
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
             // The empty string is the default value for any requested data item.
-            string sTemp="";
             try
             {
                 
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -89,10 +87,9 @@ namespace mdmodmdoc_
         public IGlobalVariable GetVariable(string sVariable)
         {
             // null means this callout defines no global variable for the name asked.
-            IGlobalVariable oGlobalVariable = null;
             try
             {
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -129,8 +126,7 @@ namespace mdmodmdoc_
             {
                 // Reports a single instance for any link and data item; an empty screen would
                 // still report 1.
-                long nTemp = 1;                
-                return nTemp;
+                return 1;
             }
             catch (Exception e)
             {
@@ -229,8 +225,7 @@ namespace mdmodmdoc_
             try
             {
                 // The empty string means this callout gives no display URL for the tab.
-                const string sTemp = "";
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -260,8 +255,7 @@ namespace mdmodmdoc_
             {
                 // Returns a boxed true for every context name. The GetContextValue_* hooks return
                 // null instead, so callers get different defaults from the plain and hooked forms.
-                object oTemp = true;
-                return oTemp;
+                return true;
             }
             catch (Exception e)
             {
@@ -729,10 +723,9 @@ namespace mdmodmdoc_
         public IControl GetControl_Start(ref Dictionary<string,object> htContextItems, ref string sControlID)
         {
             // null means the hook supplies no control; the ref sControlID is left unchanged.
-            IControl oControl = null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -744,10 +737,9 @@ namespace mdmodmdoc_
         }
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl oControl = null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -759,10 +751,9 @@ namespace mdmodmdoc_
         }
         public IControl GetControl_End(ref Dictionary<string,object> htContextItems, ref string sControlID)
         {
-            IControl oControl = null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -774,10 +765,9 @@ namespace mdmodmdoc_
         }
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl oControl = null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -789,10 +779,9 @@ namespace mdmodmdoc_
         }
         public IControl GetControl_ErrHdlr(ref Dictionary<string,object> htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl oControl = null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -804,10 +793,9 @@ namespace mdmodmdoc_
         }
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl oControl = null;
             try
             {
-                return oControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -821,11 +809,10 @@ namespace mdmodmdoc_
         {
             // The ref arguments are left as passed, so the caller's link, item name and instance
             // are unchanged.
-            string sTemp="";
             try
             {
 
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -837,11 +824,10 @@ namespace mdmodmdoc_
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sTemp = "";
             try
             {
 
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -853,12 +839,11 @@ namespace mdmodmdoc_
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string,object> htContextItems)
         {
-            string sTemp = "";
             try
             {
 
                 
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -870,12 +855,11 @@ namespace mdmodmdoc_
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sTemp = "";
             try
             {
                 
 
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -887,11 +871,10 @@ namespace mdmodmdoc_
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string,object> htContextItems, ref Exception exx)
         {
-            string sTemp = "";
             try
             {
                 
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -903,11 +886,10 @@ namespace mdmodmdoc_
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            string sTemp = "";
             try
             {
 
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -923,10 +905,9 @@ namespace mdmodmdoc_
             {
                 // 1 instance is the neutral count. Returning 0 would report that the item has no
                 // rows.
-                long nTemp = 1;
 
                 
-                return nTemp;
+                return 1;
             }
             catch (Exception e)
             {
@@ -940,10 +921,9 @@ namespace mdmodmdoc_
         {
             try
             {
-                long nTemp = 1;
 
 
-                return nTemp;
+                return 1;
             }
             catch (Exception e)
             {
@@ -957,11 +937,10 @@ namespace mdmodmdoc_
         {
             try
             {
-                long nTemp = 1;
 
                
 
-                return nTemp;
+                return 1;
             }
             catch (Exception e)
             {
@@ -975,11 +954,10 @@ namespace mdmodmdoc_
         {
             try
             {
-                long nTemp = 1;
 
                 
 
-                return nTemp;
+                return 1;
             }
             catch (Exception e)
             {
@@ -993,10 +971,9 @@ namespace mdmodmdoc_
         {
             try
             {
-                long nTemp = 1;
 
                 
-                return nTemp;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1010,10 +987,9 @@ namespace mdmodmdoc_
         {
             try
             {
-                long nTemp = 1;
 
 
-                return nTemp;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1117,10 +1093,9 @@ namespace mdmodmdoc_
         }
         public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string,object> htContextItems)
         {
-            IGlobalVariable oGlobalVariable = null;
             try
             {
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -1132,10 +1107,9 @@ namespace mdmodmdoc_
         }
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable oGlobalVariable = null;
             try
             {
-                return oGlobalVariable;
+                return null;
             }
             catch (Exception e)
             {
@@ -2175,8 +2149,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                const string sTemp = "";
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -2190,8 +2163,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                const string sTemp = "";
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {
@@ -2206,8 +2178,7 @@ namespace mdmodmdoc_
             
             try
             {
-                const string sTemp = "";
-                return sTemp;
+                return "";
             }
             catch (Exception e)
             {

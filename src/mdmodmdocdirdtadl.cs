@@ -37,9 +37,8 @@ namespace mdmodmdoc_
             try
             {
                 // Returns null for every control ID. Callers must handle a null control.
-                IControl objIControl = null;
 
-                return objIControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -65,8 +64,7 @@ namespace mdmodmdoc_
             {
                 // Returns an empty string, not null, for every data item. Callers can concatenate
                 // or compare the result without a null check.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -136,9 +134,8 @@ namespace mdmodmdoc_
             {
                 // Returns null for every variable name. Callers must be able to handle a missing
                 // global variable.
-                IGlobalVariable objGV = null;
 
-                return objGV;
+                return null;
             }
             catch (Exception e)
             {
@@ -186,8 +183,7 @@ namespace mdmodmdoc_
             {
                 // Reports one instance for any link and data item. A caller that loops over
                 // instances will therefore read index 1 or 0 once, never zero times.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -206,9 +202,8 @@ namespace mdmodmdoc_
             try
             {
                 // Returning true lets the page go on to the next processing step.
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -227,8 +222,7 @@ namespace mdmodmdoc_
             try
             {
                 // Returning true lets processing continue.
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -247,8 +241,7 @@ namespace mdmodmdoc_
             try
             {
                 // Returning true lets processing continue.
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -933,9 +926,8 @@ namespace mdmodmdoc_
             try
             {
                 // Returns null for every control ID, which leaves control lookup to the caller.
-                IControl objIControl = null;
 
-                return objIControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -956,9 +948,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                IControl objIControl = null;
 
-                return objIControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -979,9 +970,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                IControl objIControl = null;
 
-                return objIControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1002,9 +992,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                IControl objIControl = null;
 
-                return objIControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1026,8 +1015,7 @@ namespace mdmodmdoc_
             try
             {
                 // The error hook also returns null, so the caller gets no control after a failure.
-                IControl objIControl = null;
-                return objIControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1048,8 +1036,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                IControl objIControl = null;
-                return objIControl;
+                return null;
             }
             catch (Exception e)
             {
@@ -1073,8 +1060,7 @@ namespace mdmodmdoc_
             try
             {
                 // Returns an empty string, not null, for every link, item and instance.
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1097,8 +1083,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                string sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1121,8 +1106,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1145,8 +1129,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1171,8 +1154,7 @@ namespace mdmodmdoc_
             {
                 // The error hook also returns an empty string, so a failed read looks the same as
                 // an empty value.
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1195,8 +1177,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                String sValue = "";
-                return sValue;
+                return "";
             }
             catch (Exception e)
             {
@@ -1220,8 +1201,7 @@ namespace mdmodmdoc_
             {
                 // Returns one instance for every link and data item, so a caller loop runs exactly
                 // once.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1243,8 +1223,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1266,8 +1245,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1289,8 +1267,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1313,8 +1290,7 @@ namespace mdmodmdoc_
             try
             {
                 // Even on the error path, this reports one instance, not zero.
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1336,8 +1312,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                long nInstances = 1;
-                return nInstances;
+                return 1;
             }
             catch (Exception e)
             {
@@ -1495,8 +1470,7 @@ namespace mdmodmdoc_
             try
             {
                 // Returns null for every variable name.
-                IGlobalVariable objGV = null;
-                return objGV;
+                return null;
             }
             catch (Exception e)
             {
@@ -1517,8 +1491,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                IGlobalVariable objGV = null;
-                return objGV;
+                return null;
             }
             catch (Exception e)
             {
@@ -2044,9 +2017,8 @@ namespace mdmodmdoc_
             try
             {
                 // Returning true lets this pre-processing step continue.
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2066,9 +2038,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2088,9 +2059,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2110,9 +2080,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2135,9 +2104,8 @@ namespace mdmodmdoc_
             {
                 // The error hook returns true, so a failure handled here does not stop processing
                 // by itself.
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2158,9 +2126,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2181,8 +2148,7 @@ namespace mdmodmdoc_
             try
             {
                 // Returning true lets this pre-processing step continue.
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2202,8 +2168,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2225,9 +2190,8 @@ namespace mdmodmdoc_
             {
                 // The message label says PreProcess1 and the code is ILBO0011, although this hook
                 // belongs to PreProcess2.
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2249,9 +2213,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2271,8 +2234,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2292,8 +2254,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2313,8 +2274,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2334,8 +2294,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2356,8 +2315,7 @@ namespace mdmodmdoc_
             try
             {
                 // Returning true lets this pre-processing step continue.
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2377,8 +2335,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2398,9 +2355,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2421,9 +2377,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2443,8 +2398,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2464,8 +2418,7 @@ namespace mdmodmdoc_
         {
             try
             {
-                Boolean bReturnValue = true;
-                return bReturnValue;
+                return true;
             }
             catch (Exception e)
             {
@@ -2487,9 +2440,8 @@ namespace mdmodmdoc_
             {
                 // The error hook returns true, so a failure handled here does not stop processing
                 // by itself.
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -2509,9 +2461,8 @@ namespace mdmodmdoc_
         {
             try
             {
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -3172,8 +3123,7 @@ namespace mdmodmdoc_
             {
                 // Returning true lets the named service run. A false value here would go back to
                 // the caller of this hook.
-                Boolean bDummy = true;
-                return bDummy;
+                return true;
             }
             catch (Exception e)
             {
@@ -3195,9 +3145,8 @@ namespace mdmodmdoc_
             try
             {
                 // Returning true reports that post-service handling completed.
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {
@@ -3219,9 +3168,8 @@ namespace mdmodmdoc_
             {
                 // The error hook returns true, so a service failure handled here is not reported
                 // back through this return value.
-                bool bFlag = true;
 
-                return bFlag;
+                return true;
             }
             catch (Exception e)
             {

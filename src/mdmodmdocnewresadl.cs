@@ -41,8 +41,7 @@ namespace mdmodmdoc_
             try
             {
             
-                IControl oRetControl = null;
-                return oRetControl;
+                return null;
                 }
             catch (Exception Ex)
             {
@@ -63,8 +62,7 @@ namespace mdmodmdoc_
             try
             {
 
-                string sRetValue = "";
-                return sRetValue;
+                return "";
                 }
             catch (Exception Ex)
             {
@@ -128,8 +126,7 @@ namespace mdmodmdoc_
             try
             {
                 
-                IGlobalVariable retVariable = null;
-                return retVariable;
+                return null;
                 }
             catch (Exception Ex)
             {
@@ -156,8 +153,7 @@ namespace mdmodmdoc_
                 
                 
 
-                bool breturnbool = true;
-                return breturnbool;
+                return true;
                 }
             catch (Exception Ex)
             {
@@ -177,8 +173,7 @@ namespace mdmodmdoc_
             try
             {
             	
-                Int64 nInstanceCnt = 1;
-                return nInstanceCnt;
+                return 1;
                 }
             catch (Exception Ex)
             {
@@ -297,8 +292,7 @@ namespace mdmodmdoc_
             {
             
             
-            	string sTargetURL = "";
-                return sTargetURL;
+                return "";
                 }
             catch (Exception Ex)
             {
@@ -772,8 +766,7 @@ namespace mdmodmdoc_
             try
             {
             
-                IControl oRetControl = null;
-                return oRetControl;
+                return null;
 
                 }
             catch (Exception Ex)
@@ -789,8 +782,7 @@ namespace mdmodmdoc_
             try
             {
 
-                IControl oRetControl = null;
-                return oRetControl;
+                return null;
 
             }
             catch (Exception Ex)
@@ -807,9 +799,8 @@ namespace mdmodmdoc_
             try
             {
 
-                IControl oRetControl = null;
 
-                return oRetControl;
+                return null;
                 }
             catch (Exception Ex)
             {
@@ -823,9 +814,8 @@ namespace mdmodmdoc_
             try
             {
 
-                IControl oRetControl = null;
 
-                return oRetControl;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -842,9 +832,8 @@ namespace mdmodmdoc_
             try
             {
             
-                IControl oRetControl = null;
             	
-            	return oRetControl;
+            	return null;
                 }
             catch (Exception Ex)
             {
@@ -858,9 +847,8 @@ namespace mdmodmdoc_
             try
             {
 
-                IControl oRetControl = null;
 
-                return oRetControl;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -878,8 +866,7 @@ namespace mdmodmdoc_
             try
             {
 
-                string sRetValue = "";
-                return sRetValue;
+                return "";
 
 
                 }
@@ -896,8 +883,7 @@ namespace mdmodmdoc_
             try
             {
 
-                string sRetValue = "";
-                return sRetValue;
+                return "";
 
 
             }
@@ -918,8 +904,7 @@ namespace mdmodmdoc_
             try
             {
 
-                string sRetValue = "";
-                return sRetValue;
+                return "";
                 }
             catch (Exception Ex)
             {
@@ -933,8 +918,7 @@ namespace mdmodmdoc_
             try
             {
 
-                string sRetValue = "";
-                return sRetValue;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -951,9 +935,8 @@ namespace mdmodmdoc_
             try
             {
                 
-                string sRetValue = "";
             	
-            	return sRetValue;
+            	return "";
                 }
             catch (Exception Ex)
             {
@@ -967,9 +950,8 @@ namespace mdmodmdoc_
             try
             {
 
-                string sRetValue = "";
 
-                return sRetValue;
+                return "";
             }
             catch (Exception Ex)
             {
@@ -987,8 +969,7 @@ namespace mdmodmdoc_
             try
             {
             	
-            	Int64 nInstanceCnt = 1;
-                return nInstanceCnt;
+                return 1;
 
 
             }
@@ -1005,8 +986,7 @@ namespace mdmodmdoc_
             try
             {
 
-                Int64 nInstanceCnt = 1;
-                return nInstanceCnt;
+                return 1;
 
 
             }
@@ -1026,8 +1006,7 @@ namespace mdmodmdoc_
             try
             {
             	
-            	Int64 nInstanceCnt = 1;
-                return nInstanceCnt;
+                return 1;
                 }
             catch (Exception Ex)
             {
@@ -1041,8 +1020,7 @@ namespace mdmodmdoc_
             try
             {
 
-                Int64 nInstanceCnt = 1;
-                return nInstanceCnt;
+                return 1;
             }
             catch (Exception Ex)
             {
@@ -1059,9 +1037,8 @@ namespace mdmodmdoc_
             try
             {
                 
-                Int64 nInstanceCnt = 1;
             	
-            	return nInstanceCnt;
+            	return 1;
                 }
             catch (Exception Ex)
             {
@@ -1075,9 +1052,8 @@ namespace mdmodmdoc_
             try
             {
 
-                Int64 nInstanceCnt = 1;
 
-                return nInstanceCnt;
+                return 1;
             }
             catch (Exception Ex)
             {
@@ -1192,8 +1168,7 @@ namespace mdmodmdoc_
             try
             {
                	
-                IGlobalVariable retVariable = null;
-                return retVariable;
+                return null;
                 }
             catch (Exception Ex)
             {
@@ -1207,8 +1182,7 @@ namespace mdmodmdoc_
             try
             {
 
-                IGlobalVariable retVariable = null;
-                return retVariable;
+                return null;
             }
             catch (Exception Ex)
             {
@@ -1235,11 +1209,10 @@ namespace mdmodmdoc_
                 
 
 
-                bool breturnbool = true;
 
 
 
-                return breturnbool;
+                return true;
                 }
             catch (Exception Ex)
             {
@@ -1261,11 +1234,10 @@ namespace mdmodmdoc_
 
 
 
-                bool breturnbool = true;
 
 
 
-                return breturnbool;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1290,11 +1262,10 @@ namespace mdmodmdoc_
 
 
 
-                bool breturnbool = true;
 
 
 
-                return breturnbool;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1315,11 +1286,10 @@ namespace mdmodmdoc_
 
 
 
-                bool breturnbool = true;
 
 
 
-                return breturnbool;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1343,11 +1313,10 @@ namespace mdmodmdoc_
 
 
 
-                bool breturnbool = true;
 
 
 
-                return breturnbool;
+                return true;
                 }
             catch (Exception Ex)
             {
@@ -1368,11 +1337,10 @@ namespace mdmodmdoc_
 
 
 
-                bool breturnbool = true;
 
 
 
-                return breturnbool;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1397,11 +1365,10 @@ namespace mdmodmdoc_
 
 
 
-                bool breturnbool = true;
 
 
 
-                return breturnbool;
+                return true;
                 }
             catch (Exception Ex)
             {
@@ -1422,11 +1389,10 @@ namespace mdmodmdoc_
 
 
 
-                bool breturnbool = true;
 
 
 
-                return breturnbool;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1449,11 +1415,10 @@ namespace mdmodmdoc_
                 
                 
 
-                bool breturnbool = true;
 
                 
                 
-                return breturnbool;
+                return true;
                 }
             catch (Exception Ex)
             {
@@ -1473,11 +1438,10 @@ namespace mdmodmdoc_
 
 
 
-                bool breturnbool = true;
 
 
 
-                return breturnbool;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -1500,10 +1464,9 @@ namespace mdmodmdoc_
             try
             {
                 	
-            	bool breturnbool = true;
 
             	
-            	return breturnbool;
+            	return true;
                 }
             catch (Exception Ex)
             {
@@ -1522,10 +1485,9 @@ namespace mdmodmdoc_
             try
             {
 
-                bool breturnbool = true;
 
 
-                return breturnbool;
+                return true;
             }
             catch (Exception Ex)
             {
@@ -2371,8 +2333,7 @@ namespace mdmodmdoc_
             {
             
             
-            	string sTargetURL = "";
-                return sTargetURL;
+                return "";
                 }
             catch (Exception Ex)
             {
@@ -2391,8 +2352,7 @@ namespace mdmodmdoc_
             {
             
             
-            	string sTargetURL = "";
-                return sTargetURL;
+                return "";
                 }
             catch (Exception Ex)
             {
@@ -2410,8 +2370,7 @@ namespace mdmodmdoc_
             {
             
             
-            	string sTargetURL = "";
-                return sTargetURL;
+                return "";
                 }
             catch (Exception Ex)
             {

@@ -404,13 +404,11 @@ namespace mdmodmdoc_
         ///</summary>
         public IGlobalVariable GetVariable(string sVariable)
         {
-            IGlobalVariable oVariable;
             try
             {
               
                 // Null means no global variable is supplied for any name.
-                oVariable = null;
-                return oVariable;
+                return null;
 
            }
             catch (Exception ex)
@@ -1254,12 +1252,10 @@ namespace mdmodmdoc_
         
         public IGlobalVariable GetVariable(ref string sVariable,ref Dictionary<string, object> htContextItems)
         {
-            IGlobalVariable oVariable;
             try
             {
 
-                oVariable = null;
-                return oVariable;
+                return null;
 
             }
             catch (Exception ex)
@@ -1271,12 +1267,10 @@ namespace mdmodmdoc_
 
 		public IGlobalVariable GetVariable(ref string sVariable,ref Hashtable htContextItems)
         {
-            IGlobalVariable oVariable;
             try
             {
 
-                oVariable = null;
-                return oVariable;
+                return null;
 
             }
             catch (Exception ex)
