@@ -178,7 +178,7 @@ namespace mdmodmdoc_
             try
             {
                 //ep_ui_prf_start
-                return (Int64)1;
+                return 1;
                 //ep_ui_prf_end
             }
             catch (Exception exx)
@@ -344,7 +344,7 @@ namespace mdmodmdoc_
             try
             {
                 //ep_ui_prf_start
-                return (object)true;
+                return true;
                 //ep_ui_prf_end      
             }
             catch (Exception exx)
@@ -1054,7 +1054,7 @@ namespace mdmodmdoc_
             try
             {
                 //ep_ui_prf_start
-                return (Int64)1;
+                return 1;
                 //ep_ui_prf_end
             }
             catch (Exception exx)
@@ -1070,7 +1070,7 @@ namespace mdmodmdoc_
             try
             {
                 //ep_ui_prf_start
-                return (Int64)1;
+                return 1;
                 //ep_ui_prf_end
             }
             catch (Exception exx)
@@ -1087,7 +1087,7 @@ namespace mdmodmdoc_
             try
             {
                 //ep_ui_prf_start
-                return (Int64)1;
+                return 1;
                 //ep_ui_prf_end
             }
             catch (Exception exx)
@@ -1103,7 +1103,7 @@ namespace mdmodmdoc_
             try
             {
                 //ep_ui_prf_start
-                return (Int64)1;
+                return 1;
                 //ep_ui_prf_end
             }
             catch (Exception exx)
@@ -1123,7 +1123,7 @@ namespace mdmodmdoc_
             try
             {
                 //ep_ui_prf_start
-                return (Int64)1;
+                return 1;
                 //ep_ui_prf_end
             }
             catch (Exception exx1)
@@ -1139,7 +1139,7 @@ namespace mdmodmdoc_
             try
             {
                 //ep_ui_prf_start
-                return (Int64)1;
+                return 1;
                 //ep_ui_prf_end
             }
             catch (Exception exx1)
